@@ -259,7 +259,7 @@ namespace EasyNavigator_GUI
             //Level (0...)
             int iLevel = sSelectedNode.Split(new Char[] { '\\' }).Length - 1;
             //Opening the file "Network.txt" with the slave vendor and product informations
-            StreamReader objReader = new StreamReader(Application.StartupPath + "\\Network.txt");
+            StringReader objReader = new StringReader(File.ReadAllText(Application.StartupPath + "\\Network.txt"));
 
             //Showing the first tags (Interface and Number of Slaves)
             if (iLevel == 0 || iLevel == 1 || iLevel == 2)
@@ -902,6 +902,9 @@ namespace EasyNavigator_GUI
         /// </summary>
         private void UpdateBinValue(TextBox textBoxBin)
         {
+            // Mono, unlike .NET, keeps Modified set when Text is set from code: cleared here so that the Text set
+            // below does not run this again.
+            textBoxBin.Modified = false;
             int t = textBoxBin.SelectionStart;
             if (t > textBoxBin.Text.Length - 1)
             {
