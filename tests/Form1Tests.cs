@@ -134,6 +134,14 @@ namespace EasyNavigator_GUI.Tests
         }
 
         [Fact]
+        public void HelpsManualIsAPdfInTheWorkingDirectory()
+        {
+            // Help opens this name, relative to the working directory: the built program's folder in a run.
+            byte[] manual = File.ReadAllBytes("EasyNavigator_UserManual.pdf");
+            Assert.Equal("%PDF-", System.Text.Encoding.ASCII.GetString(manual, 0, 5));
+        }
+
+        [Fact]
         public void AValueWrittenToAnOutputComesBackOnItsInput()
         {
             Call("buttonScan_Click");
