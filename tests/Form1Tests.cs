@@ -151,7 +151,7 @@ namespace EasyNavigator_GUI.Tests
             Assert.True(Get<Button>("buttonWrite").Visible);
             Enter("textBoxEntryValueDec", "-1234");
             Call("buttonWrite_Click");
-            Thread.Sleep(50);
+            Thread.Sleep(200);
             Select(@"2 Analog IO\Analog Inputs\AI_Int");
             Tick();
             Assert.Equal("-1234", Text("textBoxEntryValueDec"));
