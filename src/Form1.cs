@@ -48,7 +48,7 @@ namespace EasyNavigator_GUI
             pinnedArrayOutBuff = GCHandle.Alloc(ProcDataOutBuff, GCHandleType.Pinned);
             pinnedArrayInBuff = GCHandle.Alloc(ProcDataInBuff, GCHandleType.Pinned);
             //Displaying the version
-            Text = "Easy Navigator V_" + sVer;
+            Text = "Easy Navigator " + sVer;
             sVerDll = ConvertVerToString(EcatUdp.Version());
         }
         /*SCANNING THE NETWORK*/

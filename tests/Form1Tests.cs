@@ -84,6 +84,7 @@ namespace EasyNavigator_GUI.Tests
         public void TheWindowOpens()
         {
             Assert.True(form.Visible);
+            Assert.Equal("Easy Navigator V_1.0", form.Text);
             Assert.True(Get<Button>("buttonScan").Visible);
             Assert.False(Get<Button>("buttonRunStop").Visible);
         }
