@@ -238,8 +238,9 @@ namespace EasyNavigator_GUI
             bRunStop = false;
             timer_RefreshData.Enabled = false;
             timer_Blink.Stop();
-            // Clears values so a stopped network shows no stale data.
+            // Clears values so a stopped network shows no stale data; the next Run shows the output value again.
             ResetEntryBoxes();
+            bShowOutValue = true;
             buttonRunStop.Text = "Run";
             buttonRunStop.BackColor = Color.FromArgb(255, 128, 0);
         }
@@ -666,9 +667,9 @@ namespace EasyNavigator_GUI
             if (textBoxEntryDataType.Text == "BOOL")
                 textBoxEntryValueDec.Text = ((long)Val).ToString();
             else if (textBoxEntryDataType.Text == "REAL")
-                textBoxEntryValueDec.Text = BitConverter.ToSingle(ba, 0).ToString("E");
+                textBoxEntryValueDec.Text = BitConverter.ToSingle(ba, 0).ToString("E", ciEnglish);
             else if (textBoxEntryDataType.Text == "LREAL")
-                textBoxEntryValueDec.Text = BitConverter.ToDouble(ba, 0).ToString("E");
+                textBoxEntryValueDec.Text = BitConverter.ToDouble(ba, 0).ToString("E", ciEnglish);
             
             if (textBoxEntryDataType.Text == "ULINT")
                 textBoxEntryValueDec.Text = ((ulong)Val).ToString();
@@ -734,7 +735,7 @@ namespace EasyNavigator_GUI
                 try
                 {
                     if (textBoxEntryDataType.Text == "LREAL") {
-                        double d = Convert.ToDouble(textBoxEntryValueDec.Text);
+                        double d = Convert.ToDouble(textBoxEntryValueDec.Text, ciEnglish);
                         ba = BitConverter.GetBytes(d);
                         for (int i = 0; i < 8; i++) {
                             long t = (long)ba[i];
@@ -744,7 +745,7 @@ namespace EasyNavigator_GUI
                     }
                     else if (textBoxEntryDataType.Text == "REAL")
                     {
-                        float d = Convert.ToSingle(textBoxEntryValueDec.Text);
+                        float d = Convert.ToSingle(textBoxEntryValueDec.Text, ciEnglish);
                         ba = BitConverter.GetBytes(d);
                         for (int i = 0; i < 4; i++)
                         {
@@ -953,10 +954,12 @@ namespace EasyNavigator_GUI
        
 
         /// <summary>
-        /// After this the buffer addresses given to the engine are no longer pinned.
+        /// Sampling is stopped first, so the engine no longer writes through the buffer addresses once they are unpinned.
         /// </summary>
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (bRunStop)
+                StopSample();
             //Free the buffer
             pinnedArrayOutBuff.Free();
             pinnedArrayInBuff.Free();

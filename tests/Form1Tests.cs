@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,7 @@ namespace EasyNavigator_GUI.Tests
     {
         static readonly string Wire = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Slaves.txt");
         readonly string WireText = File.ReadAllText(Wire);
+        readonly CultureInfo Culture = Thread.CurrentThread.CurrentCulture;
         readonly Form1 form = new Form1();
         string Message;
 
@@ -34,6 +36,7 @@ namespace EasyNavigator_GUI.Tests
                 Call("buttonRunStop_Click");
             File.WriteAllText(Wire, WireText);
             form.Dispose();
+            Thread.CurrentThread.CurrentCulture = Culture;
         }
 
         T Get<T>(string name)
@@ -173,6 +176,12 @@ namespace EasyNavigator_GUI.Tests
             Assert.Equal("Run", Text("buttonRunStop"));
             Assert.Equal("", Text("textBoxEntryValueDec"));
             Assert.Equal("", Text("textBoxEntryValueBin_0"));
+            // Closing the window while sampling runs stops the engine before the buffers are unpinned.
+            Call("buttonRunStop_Click");
+            form.Close();
+            Get<byte[]>("ProcDataOutBuff")[0] = 0x5A;
+            Thread.Sleep(200);
+            Assert.Equal(0, Get<byte[]>("ProcDataInBuff")[0]);
         }
 
         [Theory]
@@ -230,11 +239,14 @@ namespace EasyNavigator_GUI.Tests
             Assert.Equal("10000000  00000000", Text("textBoxEntryValueBin_0"));
             Assert.Equal("32768", Text("textBoxEntryValueDec"));
             Assert.Equal("0x8000", Text("textBoxEntryValueHex"));
-            // REAL and LREAL take the number's bits.
+            // REAL and LREAL take the number's bits, with a '.' under a culture whose decimal separator is a comma.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             Select(@"2 Analog IO\Analog Outputs\AO_Real");
             Tick();
             Enter("textBoxEntryValueDec", "1.5");
             Assert.Equal("0x3FC00000", Text("textBoxEntryValueHex"));
+            Enter("textBoxEntryValueHex", "0x3FC00000", 10);
+            Assert.Equal("1.500000E+000", Text("textBoxEntryValueDec"));
             Select(@"3 Long IO\Long Outputs\LO_Lreal");
             Tick();
             Enter("textBoxEntryValueDec", "-2.5");
