@@ -863,7 +863,7 @@ namespace EasyNavigator_GUI
         /// Only '0' and '1' pass; backspace is blocked too, so the binary boxes keep a fixed length
         /// and are edited only by overwriting.
         /// </summary>
-        private void FilterBinValue(KeyPressEventArgs ev, TextBox textBoxEntryValueBin_0)
+        private void FilterBinValue(KeyPressEventArgs ev, TextBox textBoxBin)
         {
             if (!(ev.KeyChar == '0' || ev.KeyChar == '1'))
             {
