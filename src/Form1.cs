@@ -220,11 +220,10 @@ namespace EasyNavigator_GUI
                 StopSample();
             else
             {
-                IntPtr pinnedArrayOutPtr = pinnedArrayOutBuff.AddrOfPinnedObject();
                 // The engine receives raw pointers to the two pinned buffers. The form reads
                 // inputs from ProcDataInBuff and writes outputs into ProcDataOutBuff, so the
                 // handles must stay allocated while sampling runs.
-                EcatUdp.EcatStartSample((byte*)pinnedArrayOutPtr.ToPointer(), (byte*)pinnedArrayInBuff.AddrOfPinnedObject().ToPointer());
+                EcatUdp.EcatStartSample((byte*)pinnedArrayOutBuff.AddrOfPinnedObject().ToPointer(), (byte*)pinnedArrayInBuff.AddrOfPinnedObject().ToPointer());
                 bRunStop = true;
                 timer_RefreshData.Enabled = true;
                 timer_Blink.Start();
@@ -565,9 +564,7 @@ namespace EasyNavigator_GUI
                     // Handling 64 bit fields
                     for (int i = 0; i < (NumBit / 8); i++)
                     {
-                         long t = (long)ProcDataInBuff[IdxByte + i];
-                         t &= 0xFF;
-                         Val |= (t << (i*8));
+                         Val |= (((long)ProcDataInBuff[IdxByte + i]) << (i*8));
                     }
                 }
                  DispDecValue(Val);
@@ -581,9 +578,8 @@ namespace EasyNavigator_GUI
                 long Val = 0;
                 if (textBoxEntryDataType.Text == "BOOL")
                 {
-                    byte Byte = ProcDataOutBuff[IdxByte];
                     byte Mask = (byte)(1 << IdxBit);
-                    if ((Byte & Mask) == 0x00)
+                    if ((ProcDataOutBuff[IdxByte] & Mask) == 0x00)
                         Val = 0;
                     else
                         Val = 1;
@@ -665,7 +661,7 @@ namespace EasyNavigator_GUI
                 ba[i] = (byte)((Val >> (i * 8) & 0xFF));
 
             if (textBoxEntryDataType.Text == "BOOL")
-                textBoxEntryValueDec.Text = ((long)Val).ToString();
+                textBoxEntryValueDec.Text = Val.ToString();
             else if (textBoxEntryDataType.Text == "REAL")
                 textBoxEntryValueDec.Text = BitConverter.ToSingle(ba, 0).ToString("E", ciEnglish);
             else if (textBoxEntryDataType.Text == "LREAL")
@@ -674,7 +670,7 @@ namespace EasyNavigator_GUI
             if (textBoxEntryDataType.Text == "ULINT")
                 textBoxEntryValueDec.Text = ((ulong)Val).ToString();
             else if (textBoxEntryDataType.Text == "LINT")
-                textBoxEntryValueDec.Text = ((long)Val).ToString();
+                textBoxEntryValueDec.Text = Val.ToString();
             else if (textBoxEntryDataType.Text == "UDINT" || textBoxEntryDataType.Text == "BITARRAY32")
                 textBoxEntryValueDec.Text = ((uint)Val).ToString();
             else if (textBoxEntryDataType.Text == "DINT")
@@ -738,9 +734,7 @@ namespace EasyNavigator_GUI
                         double d = Convert.ToDouble(textBoxEntryValueDec.Text, ciEnglish);
                         ba = BitConverter.GetBytes(d);
                         for (int i = 0; i < 8; i++) {
-                            long t = (long)ba[i];
-                            t &= 0xFF;
-                            Val |= (t << (i*8));
+                            Val |= (((long)ba[i]) << (i*8));
                         }
                     }
                     else if (textBoxEntryDataType.Text == "REAL")
@@ -749,9 +743,7 @@ namespace EasyNavigator_GUI
                         ba = BitConverter.GetBytes(d);
                         for (int i = 0; i < 4; i++)
                         {
-                            long t = (long)ba[i];
-                            t &= 0xFF;
-                            Val |= (t << (i*8));
+                            Val |= (((long)ba[i]) << (i*8));
                         }
                     }
                     else
