@@ -371,6 +371,7 @@ namespace EasyNavigator_GUI
             this.textBoxEntryValueBin_0.Visible = false;
             this.textBoxEntryValueBin_0.TextChanged += new System.EventHandler(this.textBoxEntryValueBin_0_TextChanged);
             this.textBoxEntryValueBin_0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEntryValueBin_0_KeyPress);
+            this.textBoxEntryValueBin_0.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxEntryValueBin_KeyDown);
             // 
             // labelEntryValueBin_0
             // 
@@ -394,6 +395,7 @@ namespace EasyNavigator_GUI
             this.textBoxEntryValueBin_1.Visible = false;
             this.textBoxEntryValueBin_1.TextChanged += new System.EventHandler(this.textBoxEntryValueBin_1_TextChanged);
             this.textBoxEntryValueBin_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEntryValueBin_1_KeyPress);
+            this.textBoxEntryValueBin_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxEntryValueBin_KeyDown);
             // 
             // textBoxEntryValueBin_2
             // 
@@ -406,6 +408,7 @@ namespace EasyNavigator_GUI
             this.textBoxEntryValueBin_2.Visible = false;
             this.textBoxEntryValueBin_2.TextChanged += new System.EventHandler(this.textBoxEntryValueBin_2_TextChanged);
             this.textBoxEntryValueBin_2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEntryValueBin_2_KeyPress);
+            this.textBoxEntryValueBin_2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxEntryValueBin_KeyDown);
             // 
             // textBoxEntryValueBin_3
             // 
@@ -418,6 +421,7 @@ namespace EasyNavigator_GUI
             this.textBoxEntryValueBin_3.Visible = false;
             this.textBoxEntryValueBin_3.TextChanged += new System.EventHandler(this.textBoxEntryValueBin_3_TextChanged);
             this.textBoxEntryValueBin_3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxEntryValueBin_3_KeyPress);
+            this.textBoxEntryValueBin_3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxEntryValueBin_KeyDown);
             // 
             // labelEntryValueBin_1
             // 

@@ -852,8 +852,9 @@ namespace EasyNavigator_GUI
             FilterBinValue(e, textBoxEntryValueBin_3);
         }
         /// <summary>
-        /// Only '0' and '1' pass; backspace is blocked too, so the binary boxes keep a fixed length
-        /// and are edited only by overwriting.
+        /// Only '0' and '1' pass; backspace is blocked too, and Delete in textBoxEntryValueBin_KeyDown, so the binary
+        /// boxes keep a fixed length and are edited only by overwriting. A selection is collapsed to its start
+        /// first, so a digit typed over it overwrites the digit there, as at the caret.
         /// </summary>
         private void FilterBinValue(KeyPressEventArgs ev, TextBox textBoxBin)
         {
@@ -861,6 +862,13 @@ namespace EasyNavigator_GUI
             {
                 ev.Handled = true;
             }
+            else
+                textBoxBin.SelectionLength = 0;
+        }
+        private void textBoxEntryValueBin_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+                e.Handled = true;
         }
         private void textBoxEntryValueBin_0_TextChanged(object sender, EventArgs e)
         {

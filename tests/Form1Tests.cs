@@ -78,6 +78,24 @@ namespace EasyNavigator_GUI.Tests
             Call(box + "_TextChanged", textBox);
         }
 
+        // A key in Bin_0 as the box takes it: KeyDown, then KeyPress for the digit 1; what neither handles edits the text,
+        // replacing the selection (Delete with none: the digit after the caret).
+        void Press(Keys key, int start, int length = 0)
+        {
+            TextBox bin = Get<TextBox>("textBoxEntryValueBin_0");
+            bin.Select(start, length);
+            KeyEventArgs down = new KeyEventArgs(key);
+            KeyPressEventArgs press = new KeyPressEventArgs('1');
+            Call("textBoxEntryValueBin_KeyDown", bin, down);
+            if (key == Keys.D1 && !down.Handled)
+                Call("textBoxEntryValueBin_0_KeyPress", bin, press);
+            if (down.Handled || press.Handled)
+                return;
+            string typed = key == Keys.D1 ? "1" : "";
+            int removed = key == Keys.Delete ? Math.Max(bin.SelectionLength, 1) : bin.SelectionLength;
+            Enter("textBoxEntryValueBin_0", bin.Text.Remove(bin.SelectionStart, removed).Insert(bin.SelectionStart, typed), bin.SelectionStart + typed.Length);
+        }
+
         static string[] Names(TreeNode node)
         {
             return node.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
@@ -239,6 +257,13 @@ namespace EasyNavigator_GUI.Tests
             Assert.Equal("10000000  00000000", Text("textBoxEntryValueBin_0"));
             Assert.Equal("32768", Text("textBoxEntryValueDec"));
             Assert.Equal("0x8000", Text("textBoxEntryValueHex"));
+            // A digit typed over a selected digit overwrites that digit alone, and Delete changes nothing.
+            Press(Keys.D1, 17, 1);
+            Assert.Equal("10000000  00000001", Text("textBoxEntryValueBin_0"));
+            Press(Keys.Delete, 0);
+            Assert.Equal("10000000  00000001", Text("textBoxEntryValueBin_0"));
+            Assert.Equal("32769", Text("textBoxEntryValueDec"));
+            Assert.Equal("0x8001", Text("textBoxEntryValueHex"));
             // REAL and LREAL take the number's bits, with a '.' under a culture whose decimal separator is a comma.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             Select(@"2 Analog IO\Analog Outputs\AO_Real");
